@@ -18,8 +18,8 @@ namespace ChatGPT.ViewModels
             else
             {
                 // Reading builds an empty ObservableCollection and adds each item in array order.
-                // Items are read as the base LayoutViewModel, so no subclass-specific fields come
-                // back through this path.
+                // LayoutViewModel is polymorphic, so each item comes back as the subtype that its
+                // "$type" names, with that subtype's fields.
                 global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::System.Collections.ObjectModel.ObservableCollection<global::ChatGPT.ViewModels.Layouts.LayoutViewModel>> objectInfo = new()
                 {
                     ObjectCreator = static () => new global::System.Collections.ObjectModel.ObservableCollection<global::ChatGPT.ViewModels.Layouts.LayoutViewModel>(),
@@ -43,9 +43,9 @@ namespace ChatGPT.ViewModels
         }
 
         /// <summary>
-        /// Each element is written with the base LayoutViewModel metadata, not with the element's
-        /// run-time type. A MobileLayoutViewModel inside the list therefore loses showMenu, and a
-        /// list of 3 layouts gives a JSON array of 3 objects.
+        /// Each element is written with the polymorphic LayoutViewModel metadata, which writes the
+        /// element's run-time type with its "$type": a MobileLayoutViewModel inside the list keeps
+        /// showMenu, and a list of 3 layouts gives a JSON array of 3 objects.
         /// </summary>
         private void ObservableCollectionLayoutViewModelSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::System.Collections.ObjectModel.ObservableCollection<global::ChatGPT.ViewModels.Layouts.LayoutViewModel>? value)
         {

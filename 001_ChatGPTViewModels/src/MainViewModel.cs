@@ -4,6 +4,7 @@ using ChatGPT.ViewModels.Settings;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using System.Collections.ObjectModel;
+using System.Threading.Tasks;
 using System.Text.Json.Serialization;
 
 namespace ChatGPT.ViewModels;
@@ -81,6 +82,8 @@ public class MainViewModel : ObservableObject {
         AddChatCommand = new RelayCommand(AddChat);
         AddPromptCommand = new RelayCommand(AddPrompt);
         UsePromptCommand = new RelayCommand(UsePrompt);
+        SendCommand = new AsyncRelayCommand(() => _currentChat?.SendAsync() ?? Task.CompletedTask);
+        CancelCommand = new RelayCommand(() => _currentChat?.Cancel());
     }
     #endregion
 
@@ -214,6 +217,18 @@ public class MainViewModel : ObservableObject {
             SetProperty(ref _currentPrompt, value);
         }
     }
+
+    /// <summary>
+    /// 发送当前聊天的草稿
+    /// </summary>
+    [JsonIgnore]
+    public IAsyncRelayCommand SendCommand { get; }
+
+    /// <summary>
+    /// 取消当前聊天的请求
+    /// </summary>
+    [JsonIgnore]
+    public IRelayCommand CancelCommand { get; }
 
     /// <summary>
     /// 新建聊天

@@ -224,7 +224,7 @@ namespace ChatGPT.ViewModels
 
         private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] MainViewModelPropInit(global::System.Text.Json.JsonSerializerOptions options)
         {
-            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[13];
+            var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[15];
 
             var info0 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.ObjectModel.ObservableCollection<global::ChatGPT.ViewModels.Layouts.LayoutViewModel>>()
             {
@@ -406,7 +406,7 @@ namespace ChatGPT.ViewModels
             };
             properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::ChatGPT.ViewModels.Settings.PromptViewModel>(options, info9);
 
-            var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::CommunityToolkit.Mvvm.Input.IRelayCommand>()
+            var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand>()
             {
                 IsProperty = true,
                 IsPublic = true,
@@ -419,10 +419,10 @@ namespace ChatGPT.ViewModels
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
-                PropertyName = "AddChatCommand",
+                PropertyName = "SendCommand",
                 JsonPropertyName = null
             };
-            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::CommunityToolkit.Mvvm.Input.IRelayCommand>(options, info10);
+            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::CommunityToolkit.Mvvm.Input.IAsyncRelayCommand>(options, info10);
 
             var info11 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::CommunityToolkit.Mvvm.Input.IRelayCommand>()
             {
@@ -437,7 +437,7 @@ namespace ChatGPT.ViewModels
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
-                PropertyName = "AddPromptCommand",
+                PropertyName = "CancelCommand",
                 JsonPropertyName = null
             };
             properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::CommunityToolkit.Mvvm.Input.IRelayCommand>(options, info11);
@@ -455,10 +455,46 @@ namespace ChatGPT.ViewModels
                 HasJsonInclude = false,
                 IsExtensionData = false,
                 NumberHandling = null,
-                PropertyName = "UsePromptCommand",
+                PropertyName = "AddChatCommand",
                 JsonPropertyName = null
             };
             properties[12] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::CommunityToolkit.Mvvm.Input.IRelayCommand>(options, info12);
+
+            var info13 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::CommunityToolkit.Mvvm.Input.IRelayCommand>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::ChatGPT.ViewModels.MainViewModel),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.Always,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "AddPromptCommand",
+                JsonPropertyName = null
+            };
+            properties[13] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::CommunityToolkit.Mvvm.Input.IRelayCommand>(options, info13);
+
+            var info14 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::CommunityToolkit.Mvvm.Input.IRelayCommand>()
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::ChatGPT.ViewModels.MainViewModel),
+                Converter = null,
+                Getter = null,
+                Setter = null,
+                IgnoreCondition = global::System.Text.Json.Serialization.JsonIgnoreCondition.Always,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "UsePromptCommand",
+                JsonPropertyName = null
+            };
+            properties[14] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::CommunityToolkit.Mvvm.Input.IRelayCommand>(options, info14);
 
             return properties;
         }

@@ -1,7 +1,14 @@
 using CommunityToolkit.Mvvm.ComponentModel;
+using OpenAI;
+using OpenAI.Chat;
+using System;
+using System.ClientModel;
 using System.Collections.ObjectModel;
+using System.Linq;
+using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Threading;
+using System.Threading.Tasks;
 
 namespace ChatGPT.ViewModels.Chat;
 
@@ -146,6 +153,80 @@ public class ChatViewModel : ObservableObject {
         set {
             SetProperty(ref _debug, value);
         }
+    }
+    #endregion
+
+    #region 公共方法
+    /// <summary>
+    /// 发送草稿，回复加入消息；空白草稿或请求进行中不发送
+    /// </summary>
+    public async Task SendAsync() {
+        if (!_isEnabled || string.IsNullOrWhiteSpace(_currentMessage?.Content)) {
+            return;
+        }
+        Messages.Add(_currentMessage);
+        CurrentMessage = new ChatMessageViewModel("user", "");
+        IsEnabled = false;
+        var cts = _cts = new CancellationTokenSource();
+        try {
+            Messages.Add(await RequestAsync(cts.Token));
+        } catch (OperationCanceledException) when (cts.IsCancellationRequested) {
+        } catch (Exception ex) {
+            Messages.Add(new ChatMessageViewModel("assistant", "Error: " + ex.Message));
+        } finally {
+            _cts = null;
+            cts.Dispose();
+            IsEnabled = true;
+        }
+    }
+
+    /// <summary>
+    /// 取消进行中的请求
+    /// </summary>
+    public void Cancel() {
+        _cts?.Cancel();
+    }
+    #endregion
+
+    #region 私有方法
+    /// <summary>
+    /// 向模型发送消息、方法和调用方法，返回助手消息
+    /// </summary>
+    /// <param name="token">取消标记</param>
+    private async Task<ChatMessageViewModel> RequestAsync(CancellationToken token) {
+        var clientOptions = new OpenAIClientOptions();
+        if (!string.IsNullOrWhiteSpace(_settings.ApiUrl)) {
+            clientOptions.Endpoint = new Uri(_settings.ApiUrl);
+        }
+        var client = new ChatClient(_settings.Model, new ApiKeyCredential(_settings.ApiKey), clientOptions);
+#pragma warning disable CS0618
+        var options = new ChatCompletionOptions();
+        foreach (var function in _settings.Functions ?? new ObservableCollection<ChatFunctionViewModel>()) {
+            options.Functions.Add(new ChatFunction(function.Name) {
+                FunctionDescription = function.Description,
+                FunctionParameters = function.Parameters is null ? null : BinaryData.FromString(JsonSerializer.Serialize(function.Parameters, MainViewModelJsonContext.Default.Object))
+            });
+        }
+        if (_settings.FunctionCall is not null) {
+            options.FunctionChoice = ChatFunctionChoice.CreateNamedChoice(_settings.FunctionCall.Name);
+        }
+        var messages = _messages.Select<ChatMessageViewModel, ChatMessage>(m => m.Role switch {
+            "system" => new SystemChatMessage(m.Content),
+            "assistant" when m.FunctionCall is not null => new AssistantChatMessage(new ChatFunctionCall(m.FunctionCall.Name, BinaryData.FromString(m.FunctionCall.Arguments ?? "{}"))),
+            "assistant" => new AssistantChatMessage(m.Content),
+            _ => new UserChatMessage(m.Content)
+        }).ToList();
+        ChatCompletion completion = await client.CompleteChatAsync(messages, options, token);
+        if (completion.FunctionCall is not null) {
+            return new ChatMessageViewModel("assistant", null) {
+                FunctionCall = new ChatMessageFunctionCallViewModel {
+                    Name = completion.FunctionCall.FunctionName,
+                    Arguments = completion.FunctionCall.FunctionArguments?.ToString()
+                }
+            };
+        }
+#pragma warning restore CS0618
+        return new ChatMessageViewModel("assistant", string.Concat(completion.Content.Select(x => x.Text)));
     }
     #endregion
 }

@@ -6,7 +6,7 @@ namespace ChatGPT.Views
     public partial class MainView : UserControl
     {
         /// <summary>
-        /// Both layouts are always created; the converter on Layout only toggles which one is
+        /// Both layouts are always created; the converter on CurrentLayout only toggles which one is
         /// visible.
         /// </summary>
         public MainView()

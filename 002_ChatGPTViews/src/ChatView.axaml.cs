@@ -1,0 +1,11 @@
+using Avalonia.Controls;
+
+namespace ChatGPT.Views;
+
+public partial class ChatView : UserControl
+{
+    public ChatView()
+    {
+        InitializeComponent();
+    }
+}

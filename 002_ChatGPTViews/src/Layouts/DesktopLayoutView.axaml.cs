@@ -1,0 +1,11 @@
+using Avalonia.Controls;
+
+namespace ChatGPT.Views.Layouts;
+
+public partial class DesktopLayoutView : UserControl
+{
+    public DesktopLayoutView()
+    {
+        InitializeComponent();
+    }
+}

@@ -14,7 +14,7 @@ public class JsonContextTests
         var main = new MainViewModel();
         var first = main.CurrentChat;
         first.Name = "First";
-        first.Settings.ApiUrl = "http://127.0.0.1:5005/v1";
+        first.Settings.ApiUrl = "http://localhost:5005/v1";
         first.Settings.ApiKey = "key-1";
         first.Settings.Model = "model-a";
         first.Settings.Functions.Add(new ChatFunctionViewModel("get_weather", "Weather of a city",

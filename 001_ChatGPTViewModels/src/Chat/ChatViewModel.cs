@@ -199,6 +199,7 @@ public class ChatViewModel : ObservableObject {
             clientOptions.Endpoint = new Uri(_settings.ApiUrl);
         }
         var client = new ChatClient(_settings.Model, new ApiKeyCredential(_settings.ApiKey), clientOptions);
+        // 聊天保存的是函数调用（function_call），故用 OpenAI 的函数接口，而非工具接口
 #pragma warning disable CS0618
         var options = new ChatCompletionOptions();
         foreach (var function in _settings.Functions ?? new ObservableCollection<ChatFunctionViewModel>()) {

@@ -75,6 +75,39 @@ public class ViewTests
     }
 
     [AvaloniaFact]
+    public void SettingsView_boxes_set_the_current_chats_functions_and_function_to_call()
+    {
+        var main = new MainViewModel();
+        main.AddChatCommand.Execute(null);
+        var view = new SettingsView();
+        new Window { Content = view, DataContext = main }.Show();
+        var functions = view.FindControl<TextBox>("Functions");
+        var functionCall = view.FindControl<TextBox>("FunctionCall");
+        void Enter(TextBox box, string text)
+        {
+            box.Focus();
+            box.Text = text;
+            view.FindControl<TextBox>("ChatName").Focus();
+        }
+
+        Enter(functions, """[{"name":"get_weather","description":"Weather of a city","parameters":{"type":"object"}}]""");
+        Enter(functionCall, "get_weather");
+        var settings = main.CurrentChat.Settings;
+        var function = Assert.Single(settings.Functions);
+        Assert.Equal(("get_weather", "Weather of a city", """{"type":"object"}"""),
+            (function.Name, function.Description, JsonSerializer.Serialize(function.Parameters)));
+        Assert.Equal("get_weather", settings.FunctionCall.Name);
+
+        Enter(functionCall, "");
+        Assert.Null(settings.FunctionCall);
+
+        var before = settings.Functions;
+        Enter(functions, "[{\"name\":");
+        Assert.Same(before, settings.Functions);
+        Assert.True(DataValidationErrors.GetHasErrors(functions));
+    }
+
+    [AvaloniaFact]
     public void App_start_loads_the_saved_files_and_closing_and_exit_write_them()
     {
         var folder = Path.Combine(TestAppBuilder.ConfigFolder, "ChatGPT");

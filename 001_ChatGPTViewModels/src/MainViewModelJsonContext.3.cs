@@ -274,7 +274,7 @@ namespace ChatGPT.ViewModels
             // Settings goes through the shared JsonSerializer using this context's metadata
             // instead of a direct handler, so any custom converter that options give for it still
             // applies.
-            global::System.Text.Json.JsonSerializer.Serialize(writer, value.Settings, Default.ChatSettingsViewModel);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.Settings, ChatSettingsViewModel);
 
             writer.WritePropertyName(PropName_messages);
             // Messages and the current message use the context's direct handlers, which write null

@@ -63,7 +63,7 @@ namespace ChatGPT.ViewModels
             // while this runs can skip items or fail.
             for (int i = 0; i < value.Count; i++)
             {
-                global::System.Text.Json.JsonSerializer.Serialize(writer, value[i], Default.LayoutViewModel);
+                global::System.Text.Json.JsonSerializer.Serialize(writer, value[i], LayoutViewModel);
             }
 
             writer.WriteEndArray();

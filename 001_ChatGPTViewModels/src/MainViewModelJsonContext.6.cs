@@ -26,7 +26,7 @@ namespace ChatGPT.ViewModels
             // CurrentLayout goes through the public serializer with this context's LayoutViewModel
             // metadata rather than a direct handler, so a layout subtype or custom converter
             // resolved there still applies.
-            global::System.Text.Json.JsonSerializer.Serialize(writer, value.CurrentLayout, global::ChatGPT.ViewModels.MainViewModelJsonContext.Default.LayoutViewModel);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.CurrentLayout, LayoutViewModel);
             writer.WritePropertyName(PropName_mobileLayout);
             MobileLayoutViewModelSerializeHandler(writer, value.MobileLayout);
             writer.WritePropertyName(PropName_desktopLayout);

@@ -116,7 +116,7 @@ namespace ChatGPT.ViewModels
             writer.WriteString(PropName_role, value.Role);
             writer.WriteString(PropName_content, value.Content);
             writer.WritePropertyName(PropName_functionCall);
-            global::System.Text.Json.JsonSerializer.Serialize(writer, value.FunctionCall, Default.ChatMessageFunctionCallViewModel);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.FunctionCall, ChatMessageFunctionCallViewModel);
 
             writer.WriteEndObject();
         }

@@ -796,7 +796,7 @@ namespace ChatGPT.ViewModels
             writer.WritePropertyName(PropName_layouts);
             ObservableCollectionLayoutViewModelSerializeHandler(writer, value.Layouts);
             writer.WritePropertyName(PropName_currentLayout);
-            global::System.Text.Json.JsonSerializer.Serialize(writer, value.CurrentLayout, Default.LayoutViewModel);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.CurrentLayout, LayoutViewModel);
             writer.WritePropertyName(PropName_mobileLayout);
             MobileLayoutViewModelSerializeHandler(writer, value.MobileLayout);
             writer.WritePropertyName(PropName_desktopLayout);

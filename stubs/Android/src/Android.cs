@@ -1,4 +1,4 @@
-// Stand-in for the parts of the Android API that 003_ChatGPTUIAndroid calls; the Android SDK and its workload can't
+// Stand-in for the parts of the Android API that ChatGPT.UI.Android calls; the Android SDK and its workload can't
 // be had here. stubs/AndroidHost plays the device that calls the activity's lifecycle methods.
 using System;
 
